@@ -828,4 +828,475 @@ namespace FenneTra
 		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
+	/// <summary>
+	/// One audio chapter entry of a ChildMsgAudio, with its lock state and play address.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ChildDetailAudio")]
+  public class ChildDetailAudio : global::ProtoBuf.IExtensible
+  {
+		private int _ID;
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int ID
+		{
+			get { return _ID; }
+			set { _ID = value; }
+		}
+		private string _Name;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"Name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Name
+		{
+			get { return _Name; }
+			set { _Name = value; }
+		}
+		private bool _isLock;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"isLock", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool isLock
+		{
+			get { return _isLock; }
+			set { _isLock = value; }
+		}
+		private string _AbPath;
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name=@"AbPath", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string AbPath
+		{
+			get { return _AbPath; }
+			set { _AbPath = value; }
+		}
+		private string _AudioName;
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = true, Name=@"AudioName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string AudioName
+		{
+			get { return _AudioName; }
+			set { _AudioName = value; }
+		}
+		private string _UrlPlay;
+		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = true, Name=@"UrlPlay", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string UrlPlay
+		{
+			get { return _UrlPlay; }
+			set { _UrlPlay = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// The audio twin of ChildMsg: one chapter of an audio series with its price and entries.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ChildMsgAudio")]
+  public class ChildMsgAudio : global::ProtoBuf.IExtensible
+  {
+		private int _ID;
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int ID
+		{
+			get { return _ID; }
+			set { _ID = value; }
+		}
+		private string _ChildSerilName;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"ChildSerilName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string ChildSerilName
+		{
+			get { return _ChildSerilName; }
+			set { _ChildSerilName = value; }
+		}
+		private string _Image;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"Image", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Image
+		{
+			get { return _Image; }
+			set { _Image = value; }
+		}
+		private string _ABPath;
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name=@"ABPath", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string ABPath
+		{
+			get { return _ABPath; }
+			set { _ABPath = value; }
+		}
+		private double _moneyNeed;
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = true, Name=@"moneyNeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public double moneyNeed
+		{
+			get { return _moneyNeed; }
+			set { _moneyNeed = value; }
+		}
+		private readonly global::System.Collections.Generic.List<FenneTra.ChildDetailAudio> _details = new global::System.Collections.Generic.List<FenneTra.ChildDetailAudio>();
+		[global::ProtoBuf.ProtoMemberAttribute(6, Name=@"details", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<FenneTra.ChildDetailAudio> details
+		{
+			get { return _details; }
+		}
+		private string _ImageDetail;
+		[global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = true, Name=@"ImageDetail", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string ImageDetail
+		{
+			get { return _ImageDetail; }
+			set { _ImageDetail = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// Unlock request for a series chapter. All six members are strings.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ReqUnLock")]
+  public class ReqUnLock : global::ProtoBuf.IExtensible
+  {
+		private string _UserID;
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"UserID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string UserID
+		{
+			get { return _UserID; }
+			set { _UserID = value; }
+		}
+		private string _serialID;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"serialID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string serialID
+		{
+			get { return _serialID; }
+			set { _serialID = value; }
+		}
+		private string _childSerial;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"childSerial", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string childSerial
+		{
+			get { return _childSerial; }
+			set { _childSerial = value; }
+		}
+		private string _CodeGet;
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name=@"CodeGet", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string CodeGet
+		{
+			get { return _CodeGet; }
+			set { _CodeGet = value; }
+		}
+		private string _serialName;
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = true, Name=@"serialName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string serialName
+		{
+			get { return _serialName; }
+			set { _serialName = value; }
+		}
+		private string _childName;
+		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = true, Name=@"childName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string childName
+		{
+			get { return _childName; }
+			set { _childName = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// One payment record.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ResPayDetail")]
+  public class ResPayDetail : global::ProtoBuf.IExtensible
+  {
+		private string _time;
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string time
+		{
+			get { return _time; }
+			set { _time = value; }
+		}
+		private string _model;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"model", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string model
+		{
+			get { return _model; }
+			set { _model = value; }
+		}
+		private string _lanmu;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"lanmu", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string lanmu
+		{
+			get { return _lanmu; }
+			set { _lanmu = value; }
+		}
+		private string _jiemu;
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name=@"jiemu", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string jiemu
+		{
+			get { return _jiemu; }
+			set { _jiemu = value; }
+		}
+		private string _paycount;
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = true, Name=@"paycount", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string paycount
+		{
+			get { return _paycount; }
+			set { _paycount = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// Payment records reply.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ResPayDetailList")]
+  public class ResPayDetailList : global::ProtoBuf.IExtensible
+  {
+		private readonly global::System.Collections.Generic.List<FenneTra.ResPayDetail> _lists = new global::System.Collections.Generic.List<FenneTra.ResPayDetail>();
+		[global::ProtoBuf.ProtoMemberAttribute(1, Name=@"lists", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<FenneTra.ResPayDetail> lists
+		{
+			get { return _lists; }
+		}
+		private int _ret;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int ret
+		{
+			get { return _ret; }
+			set { _ret = value; }
+		}
+		private string _detail;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"detail", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string detail
+		{
+			get { return _detail; }
+			set { _detail = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// The audio twin of SerialMsges: one audio series with its chapters on tag 5.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SerialMsgesAudio")]
+  public class SerialMsgesAudio : global::ProtoBuf.IExtensible
+  {
+		private int _ID;
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int ID
+		{
+			get { return _ID; }
+			set { _ID = value; }
+		}
+		private string _Name;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"Name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Name
+		{
+			get { return _Name; }
+			set { _Name = value; }
+		}
+		private string _ABABPath;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"ABABPath", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string ABABPath
+		{
+			get { return _ABABPath; }
+			set { _ABABPath = value; }
+		}
+		private string _Image;
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name=@"Image", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Image
+		{
+			get { return _Image; }
+			set { _Image = value; }
+		}
+		private readonly global::System.Collections.Generic.List<FenneTra.ChildMsgAudio> _childGet = new global::System.Collections.Generic.List<FenneTra.ChildMsgAudio>();
+		[global::ProtoBuf.ProtoMemberAttribute(5, Name=@"childGet", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<FenneTra.ChildMsgAudio> childGet
+		{
+			get { return _childGet; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// The audio twin of SerialsNormal: a list of audio series on tag 1.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SerialsAudio")]
+  public class SerialsAudio : global::ProtoBuf.IExtensible
+  {
+		private readonly global::System.Collections.Generic.List<FenneTra.SerialMsgesAudio> _seriales = new global::System.Collections.Generic.List<FenneTra.SerialMsgesAudio>();
+		[global::ProtoBuf.ProtoMemberAttribute(1, Name=@"seriales", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<FenneTra.SerialMsgesAudio> seriales
+		{
+			get { return _seriales; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// One sky box: a base address and the six face images.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SkyItem")]
+  public class SkyItem : global::ProtoBuf.IExtensible
+  {
+		private int _IDGet;
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"IDGet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int IDGet
+		{
+			get { return _IDGet; }
+			set { _IDGet = value; }
+		}
+		private string _BeforeUrl;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"BeforeUrl", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string BeforeUrl
+		{
+			get { return _BeforeUrl; }
+			set { _BeforeUrl = value; }
+		}
+		private string _Top;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"Top", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Top
+		{
+			get { return _Top; }
+			set { _Top = value; }
+		}
+		private string _Down;
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name=@"Down", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Down
+		{
+			get { return _Down; }
+			set { _Down = value; }
+		}
+		private string _Left;
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = true, Name=@"Left", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Left
+		{
+			get { return _Left; }
+			set { _Left = value; }
+		}
+		private string _Right;
+		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = true, Name=@"Right", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Right
+		{
+			get { return _Right; }
+			set { _Right = value; }
+		}
+		private string _Front;
+		[global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = true, Name=@"Front", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Front
+		{
+			get { return _Front; }
+			set { _Front = value; }
+		}
+		private string _Back;
+		[global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = true, Name=@"Back", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string Back
+		{
+			get { return _Back; }
+			set { _Back = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// Sky box list reply.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SkyList")]
+  public class SkyList : global::ProtoBuf.IExtensible
+  {
+		private readonly global::System.Collections.Generic.List<FenneTra.SkyItem> _lists = new global::System.Collections.Generic.List<FenneTra.SkyItem>();
+		[global::ProtoBuf.ProtoMemberAttribute(1, Name=@"lists", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<FenneTra.SkyItem> lists
+		{
+			get { return _lists; }
+		}
+		private int _ret;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int ret
+		{
+			get { return _ret; }
+			set { _ret = value; }
+		}
+		private string _detail;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"detail", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string detail
+		{
+			get { return _detail; }
+			set { _detail = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// One video entry.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"VedioItem")]
+  public class VedioItem : global::ProtoBuf.IExtensible
+  {
+		private string _vedioName;
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"vedioName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string vedioName
+		{
+			get { return _vedioName; }
+			set { _vedioName = value; }
+		}
+		private string _vedioUrl;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"vedioUrl", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string vedioUrl
+		{
+			get { return _vedioUrl; }
+			set { _vedioUrl = value; }
+		}
+		private int _IDGet;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"IDGet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int IDGet
+		{
+			get { return _IDGet; }
+			set { _IDGet = value; }
+		}
+		private string _IMg;
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, Name=@"IMg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string IMg
+		{
+			get { return _IMg; }
+			set { _IMg = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+	/// <summary>
+	/// Video list reply.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"VedioList")]
+  public class VedioList : global::ProtoBuf.IExtensible
+  {
+		private readonly global::System.Collections.Generic.List<FenneTra.VedioItem> _lists = new global::System.Collections.Generic.List<FenneTra.VedioItem>();
+		[global::ProtoBuf.ProtoMemberAttribute(1, Name=@"lists", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<FenneTra.VedioItem> lists
+		{
+			get { return _lists; }
+		}
+		private int _ret;
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int ret
+		{
+			get { return _ret; }
+			set { _ret = value; }
+		}
+		private string _detail;
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name=@"detail", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string detail
+		{
+			get { return _detail; }
+			set { _detail = value; }
+		}
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
 }
