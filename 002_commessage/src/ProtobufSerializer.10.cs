@@ -89,361 +89,361 @@ namespace com.message
         {
             // The header is written before the value is checked, so for an unlisted value the
             // exception below is raised after the header has already gone to the writer.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Only the members listed here can be written. Any other value, including an
             // out-of-range cast integer, falls through to ThrowEnumException.
             switch (obj)
             {
-                case global::SelnoRio.MSGID.PP_USERGAMEINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERGAMEINFO, writer);
+                case global::SelnoRio.MSGID.Req_isExistPhone:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_isExistPhone, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERGAMEINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERGAMEINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Res_isExistPhone:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_isExistPhone, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_CANISTUDY:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_CANISTUDY, writer);
+                case global::SelnoRio.MSGID.Req_RegisterReq:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_RegisterReq, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_CANISTUDY_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_CANISTUDY_ACK, writer);
+                case global::SelnoRio.MSGID.Req_RegisterRes:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_RegisterRes, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM, writer);
+                case global::SelnoRio.MSGID.Req_LoginReq:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_LoginReq, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_ACK, writer);
+                case global::SelnoRio.MSGID.Res_LoginReq:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_LoginReq, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERITEMINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERITEMINFO, writer);
+                case global::SelnoRio.MSGID.Req_DefaultRes:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_DefaultRes, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERITEMINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERITEMINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ResetPass:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ResetPass, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_WEEKRANKING:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_WEEKRANKING, writer);
+                case global::SelnoRio.MSGID.Res_ResetPass:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ResetPass, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_PCLIENT:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_PCLIENT, writer);
+                case global::SelnoRio.MSGID.Req_ResetPassInfo:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ResetPassInfo, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_PCLIENT_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_PCLIENT_ACK, writer);
+                case global::SelnoRio.MSGID.Res_ResetPassInfo:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ResetPassInfo, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERSTATEINFO_PCLIENT:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERSTATEINFO_PCLIENT, writer);
+                case global::SelnoRio.MSGID.Req_RegisterFamilyGuid:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_RegisterFamilyGuid, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERSTATEINFO_PCLIENT_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERSTATEINFO_PCLIENT_ACK, writer);
+                case global::SelnoRio.MSGID.Res_RegisterFamilyGuid:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_RegisterFamilyGuid, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERGAMEINFO_PCLIENT:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERGAMEINFO_PCLIENT, writer);
+                case global::SelnoRio.MSGID.Req_CharactorSet:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_CharactorSet, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERGAMEINFO_PCLIENT_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERGAMEINFO_PCLIENT_ACK, writer);
+                case global::SelnoRio.MSGID.Res_CharactorSet:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_CharactorSet, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_MATHCHNUMSINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_MATHCHNUMSINFO, writer);
+                case global::SelnoRio.MSGID.Req_CharactorSetSure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_CharactorSetSure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_MATHCHNUMSINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_MATHCHNUMSINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Res_CharactorSetSure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_CharactorSetSure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADDMATCHINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADDMATCHINFO, writer);
+                case global::SelnoRio.MSGID.Req_RegisterFamilyChild:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_RegisterFamilyChild, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADDMATCHINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADDMATCHINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Res_RegisterFamilyChild:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_RegisterFamilyChild, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_STARTMATCH:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_STARTMATCH, writer);
+                case global::SelnoRio.MSGID.Req_WXID:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_WXID, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_STARTMATCH_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_STARTMATCH_ACK, writer);
+                case global::SelnoRio.MSGID.Res_WXID:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_WXID, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETREWARD:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETREWARD, writer);
+                case global::SelnoRio.MSGID.Req_FamilyInfo:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_FamilyInfo, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETREWARD_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETREWARD_ACK, writer);
+                case global::SelnoRio.MSGID.Res_FamilyInfo:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_FamilyInfo, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADD1V1INFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADD1V1INFO, writer);
+                case global::SelnoRio.MSGID.Req_SendInviteFamily:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_SendInviteFamily, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADD1V1INFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADD1V1INFO_ACK, writer);
+                case global::SelnoRio.MSGID.Res_SendInviteFamily:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_SendInviteFamily, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_START1V1:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_START1V1, writer);
+                case global::SelnoRio.MSGID.Req_InviteFamilySure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_InviteFamilySure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_START1V1_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_START1V1_ACK, writer);
+                case global::SelnoRio.MSGID.Res_InviteFamilySure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_InviteFamilySure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_CALLPEOPLE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_CALLPEOPLE, writer);
+                case global::SelnoRio.MSGID.Req_MessageInfo:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_MessageInfo, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_CALLPEOPLE_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_CALLPEOPLE_ACK, writer);
+                case global::SelnoRio.MSGID.Res_MessageInfo:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_MessageInfo, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_BEGINFIGHT:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_BEGINFIGHT, writer);
+                case global::SelnoRio.MSGID.Req_MsgInviteFamilySure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_MsgInviteFamilySure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_BEGINFIGHT_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_BEGINFIGHT_ACK, writer);
+                case global::SelnoRio.MSGID.Res_MsgInviteFamilySure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_MsgInviteFamilySure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATECHARTURL:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATECHARTURL, writer);
+                case global::SelnoRio.MSGID.Req_WxInvite:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_WxInvite, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATECHARTURL_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATECHARTURL_ACK, writer);
+                case global::SelnoRio.MSGID.Res_WxInvite:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_WxInvite, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ALLYRANKING:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ALLYRANKING, writer);
+                case global::SelnoRio.MSGID.Req_ChangFamilyName:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangFamilyName, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_CALLGREET:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_CALLGREET, writer);
+                case global::SelnoRio.MSGID.Res_ChangFamilyName:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangFamilyName, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_CALLGREET_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_CALLGREET_ACK, writer);
+                case global::SelnoRio.MSGID.Req_QuitFamily:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_QuitFamily, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TALKMESSAGE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TALKMESSAGE, writer);
+                case global::SelnoRio.MSGID.Res_QuitFamily:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_QuitFamily, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TALKMESSAGE_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TALKMESSAGE_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ChangeHead:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangeHead, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATEEXPINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATEEXPINFO, writer);
+                case global::SelnoRio.MSGID.Res_ChangeHead:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangeHead, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATEEXPINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATEEXPINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ChangeName:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangeName, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_PEFORMANCEBYHERO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_PEFORMANCEBYHERO, writer);
+                case global::SelnoRio.MSGID.Res_ChangeName:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangeName, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_PEFORMANCEBYHERO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_PEFORMANCEBYHERO_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ChangeBirth:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangeBirth, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_PROCESSPLAY:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_PROCESSPLAY, writer);
+                case global::SelnoRio.MSGID.Res_ChangeBirth:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangeBirth, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_PROCESSPLAY_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_PROCESSPLAY_ACK, writer);
+                case global::SelnoRio.MSGID.Req_SetLock:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_SetLock, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_KEEPITEM:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_KEEPITEM, writer);
+                case global::SelnoRio.MSGID.Res_SetLock:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_SetLock, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_KEEPITEM_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_KEEPITEM_ACK, writer);
+                case global::SelnoRio.MSGID.Req_AddChild:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_AddChild, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_POPULARANCHOR:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_POPULARANCHOR, writer);
+                case global::SelnoRio.MSGID.Res_AddChild:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_AddChild, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_JIEDAIINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_JIEDAIINFO, writer);
+                case global::SelnoRio.MSGID.Req_ChangRole:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangRole, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATEJIEDAIINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATEJIEDAIINFO, writer);
+                case global::SelnoRio.MSGID.Res_ChangRole:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangRole, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATEJIEDAIINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATEJIEDAIINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ChangeHeadFamily:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangeHeadFamily, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_SENDITEMANDSUBVM:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_SENDITEMANDSUBVM, writer);
+                case global::SelnoRio.MSGID.Res_ChangeHeadFamily:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangeHeadFamily, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_SENDITEMANDSUBVM_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_SENDITEMANDSUBVM_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ChangePass:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangePass, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERSTATEINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERSTATEINFO, writer);
+                case global::SelnoRio.MSGID.Res_ChangePass:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangePass, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USERSTATEINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USERSTATEINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ChangePassLock:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangePassLock, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATESSAINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATESSAINFO, writer);
+                case global::SelnoRio.MSGID.Res_ChangePassLock:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangePassLock, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATESSAINFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATESSAINFO_ACK, writer);
+                case global::SelnoRio.MSGID.Req_ChangePassLockLogin:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_ChangePassLockLogin, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_HURTUPANDDOWN:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_HURTUPANDDOWN, writer);
+                case global::SelnoRio.MSGID.Res_ChangePassLockLogin:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_ChangePassLockLogin, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_HURTUPANDDOWN_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_HURTUPANDDOWN_ACK, writer);
+                case global::SelnoRio.MSGID.Req_BindWX:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_BindWX, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_WEEKINFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_WEEKINFO, writer);
+                case global::SelnoRio.MSGID.Res_BindWX:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_BindWX, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_DBERROR:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_DBERROR, writer);
+                case global::SelnoRio.MSGID.Req_EnergyData:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_EnergyData, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_EARNINGS_REQ:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_EARNINGS_REQ, writer);
+                case global::SelnoRio.MSGID.Res_EnergyData:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_EnergyData, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_EARNINGS_RES:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_EARNINGS_RES, writer);
+                case global::SelnoRio.MSGID.Req_EnergyDataSet:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_EnergyDataSet, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_EXCHANGE_REQ:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_EXCHANGE_REQ, writer);
+                case global::SelnoRio.MSGID.Res_EnergyDataSet:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_EnergyDataSet, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_EXCHANGE_RES:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_EXCHANGE_RES, writer);
+                case global::SelnoRio.MSGID.Req_LoadLandLevel:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_LoadLandLevel, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_AUTHORIZE_REQ:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_AUTHORIZE_REQ, writer);
+                case global::SelnoRio.MSGID.Res_LoadLandLevel:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_LoadLandLevel, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_AUTHORIZE_RES:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_AUTHORIZE_RES, writer);
+                case global::SelnoRio.MSGID.Req_UserStar:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UserStar, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPLOAD_REQ:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPLOAD_REQ, writer);
+                case global::SelnoRio.MSGID.Res_UserStar:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_UserStar, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPLOAD_RES:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPLOAD_RES, writer);
+                case global::SelnoRio.MSGID.Req_DataSerial:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_DataSerial, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPLOAD_IMG_REQ:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPLOAD_IMG_REQ, writer);
+                case global::SelnoRio.MSGID.Res_DataSerial:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_DataSerial, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPLOAD_IMG_RES:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPLOAD_IMG_RES, writer);
+                case global::SelnoRio.MSGID.Req_OffLine:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_OffLine, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USER_JIKAI_INFO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USER_JIKAI_INFO, writer);
+                case global::SelnoRio.MSGID.Res_OffLine:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_OffLine, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_USER_JIKAI_INFO_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_USER_JIKAI_INFO_ACK, writer);
+                case global::SelnoRio.MSGID.Req_UserAPI:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UserAPI, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_COMMON:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_COMMON, writer);
+                case global::SelnoRio.MSGID.Req_UserAPIWX:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UserAPIWX, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_COMMON_ACK:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_COMMON_ACK, writer);
+                case global::SelnoRio.MSGID.Res_UserAPI:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_UserAPI, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_WEEKINFOS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_WEEKINFOS, writer);
+                case global::SelnoRio.MSGID.Req_bindPhone:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_bindPhone, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETINFOS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETINFOS, writer);
+                case global::SelnoRio.MSGID.Res_bindPhone:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_bindPhone, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETINFOS_RESULT:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETINFOS_RESULT, writer);
+                case global::SelnoRio.MSGID.Req_SetTime:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_SetTime, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETINFOS_WEEKINFOS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETINFOS_WEEKINFOS, writer);
+                case global::SelnoRio.MSGID.Res_SetTime:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_SetTime, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETINFOS_GROWTHINFOS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETINFOS_GROWTHINFOS, writer);
+                case global::SelnoRio.MSGID.Req_LandDatas:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_LandDatas, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADD_RECORD:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADD_RECORD, writer);
+                case global::SelnoRio.MSGID.Res_LandDatas:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_LandDatas, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_MOD_RECORD:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_MOD_RECORD, writer);
+                case global::SelnoRio.MSGID.ReqAutoServerDay:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.ReqAutoServerDay, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_MOD_RESULT:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_MOD_RESULT, writer);
+                case global::SelnoRio.MSGID.Req_EnergyDataSetAD:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_EnergyDataSetAD, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GET_RECORDS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GET_RECORDS, writer);
+                case global::SelnoRio.MSGID.Res_EnergyDataSetAD:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_EnergyDataSetAD, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_RECORDS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_RECORDS, writer);
+                case global::SelnoRio.MSGID.Req_EnergyDataAD:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_EnergyDataAD, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_DEL_RECORDS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_DEL_RECORDS, writer);
+                case global::SelnoRio.MSGID.Res_EnergyDataAD:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_EnergyDataAD, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_UPDATEWEBSTATE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_UPDATEWEBSTATE, writer);
+                case global::SelnoRio.MSGID.Req_DataAR:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_DataAR, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_READ_RECORDS:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_READ_RECORDS, writer);
+                case global::SelnoRio.MSGID.Res_DataAR:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_DataAR, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_CHANGEUSERSTATE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_CHANGEUSERSTATE, writer);
+                case global::SelnoRio.MSGID.Req_DataZhiYin:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_DataZhiYin, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETCHANGEUSERSTATE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETCHANGEUSERSTATE, writer);
+                case global::SelnoRio.MSGID.Res_DataZhiYin:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_DataZhiYin, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETCHANGEUSERSTATERSP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETCHANGEUSERSTATERSP, writer);
+                case global::SelnoRio.MSGID.Req_DataEnergy:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_DataEnergy, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADVERTIMES:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADVERTIMES, writer);
+                case global::SelnoRio.MSGID.Res_DataEnergy:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_DataEnergy, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADVERTIMESRESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADVERTIMESRESP, writer);
+                case global::SelnoRio.MSGID.Req_DataBanDu:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_DataBanDu, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADDDOTAPP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADDDOTAPP, writer);
+                case global::SelnoRio.MSGID.Res_DataBanDu:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_DataBanDu, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADDDOTAPPRESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADDDOTAPPRESP, writer);
+                case global::SelnoRio.MSGID.Req_UnlockAR:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UnlockAR, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETSIGN:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETSIGN, writer);
+                case global::SelnoRio.MSGID.Res_UnlockAR:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_UnlockAR, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETSIGNRESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETSIGNRESP, writer);
+                case global::SelnoRio.MSGID.Req_UnlockZhiYin:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UnlockZhiYin, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETRANKRESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETRANKRESP, writer);
+                case global::SelnoRio.MSGID.Res_UnlockZhiYin:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_UnlockZhiYin, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETALLRANKRESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETALLRANKRESP, writer);
+                case global::SelnoRio.MSGID.Req_UnlockEnergy:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UnlockEnergy, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETONETODAYSOLO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETONETODAYSOLO, writer);
+                case global::SelnoRio.MSGID.Res_UnlockEnergy:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_UnlockEnergy, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETONETODAYSOLORESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETONETODAYSOLORESP, writer);
+                case global::SelnoRio.MSGID.Req_UnlockBanDu:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UnlockBanDu, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETTODAYSOLOSTATE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETTODAYSOLOSTATE, writer);
+                case global::SelnoRio.MSGID.Res_UnlockBanDu:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_UnlockBanDu, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETTODAYSOLOSTATERESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETTODAYSOLOSTATERESP, writer);
+                case global::SelnoRio.MSGID.Req_PayDetail:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_PayDetail, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADDTODAYSOLOTIMES:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADDTODAYSOLOTIMES, writer);
+                case global::SelnoRio.MSGID.Res_PayDetail:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_PayDetail, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_ADDTODAYSOLOTIMESRESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_ADDTODAYSOLOTIMESRESP, writer);
+                case global::SelnoRio.MSGID.Req_UnlockVedio:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_UnlockVedio, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TODAYSOLO_GIVEUP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TODAYSOLO_GIVEUP, writer);
+                case global::SelnoRio.MSGID.Res_UnlockVedio:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_UnlockVedio, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_TODAYSOLO_GIVEUP_RESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_TODAYSOLO_GIVEUP_RESP, writer);
+                case global::SelnoRio.MSGID.Req_DataVedio:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_DataVedio, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETCANCHALLENGE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETCANCHALLENGE, writer);
+                case global::SelnoRio.MSGID.Res_DataVedio:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_DataVedio, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETCANCHALLENGE_RESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETCANCHALLENGE_RESP, writer);
+                case global::SelnoRio.MSGID.Req_JH:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_JH, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETMATCH:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETMATCH, writer);
+                case global::SelnoRio.MSGID.Res_JH:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_JH, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETMATCH_RESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETMATCH_RESP, writer);
+                case global::SelnoRio.MSGID.Req_isNeedReg:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_isNeedReg, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_PUTMATCH:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_PUTMATCH, writer);
+                case global::SelnoRio.MSGID.Res_isNeedReg:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_isNeedReg, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_PUTMATCH_RESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_PUTMATCH_RESP, writer);
+                case global::SelnoRio.MSGID.Req_JHSure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_JHSure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_COMPARE:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_COMPARE, writer);
+                case global::SelnoRio.MSGID.Res_JHSure:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_JHSure, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_COMPARE_RESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_COMPARE_RESP, writer);
+                case global::SelnoRio.MSGID.Req_VedioList:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_VedioList, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_COMPARESOLO:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_COMPARESOLO, writer);
+                case global::SelnoRio.MSGID.Res_VedioList:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_VedioList, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_COMPARESOLO_RESP:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_COMPARESOLO_RESP, writer);
+                case global::SelnoRio.MSGID.Req_SkyList:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Req_SkyList, writer);
                     return;
-                case global::SelnoRio.MSGID.PP_GETONERECORD:
-                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.PP_GETONERECORD, writer);
+                case global::SelnoRio.MSGID.Res_SkyList:
+                    ProtoWriter.WriteInt32((int)global::SelnoRio.MSGID.Res_SkyList, writer);
                     return;
             }
             // Reached only for values with no case above. It throws, so nothing is written as the
@@ -463,7 +463,7 @@ namespace com.message
             // every case and are rejected.
             int num = reader.ReadInt32();
             // Numbers here do not follow one rule. Most requests sit in the 600s and their replies
-            // in the 800s, for example 601 to PP_USERGAMEINFO and 801 to PP_USERGAMEINFO_ACK. The
+            // in the 800s, for example 601 to Req_isExistPhone and 801 to Res_isExistPhone. The
             // later entries use 888, 6888, 8666 and similar. Each number has to be matched on its
             // own line.
             switch (num)
@@ -471,357 +471,357 @@ namespace com.message
                 // Each case stands alone. Adding or moving an enum member needs a matching case
                 // here and in Write, or that member cannot travel.
                 case 601:
-                    result = global::SelnoRio.MSGID.PP_USERGAMEINFO;
+                    result = global::SelnoRio.MSGID.Req_isExistPhone;
                     break;
                 case 801:
-                    result = global::SelnoRio.MSGID.PP_USERGAMEINFO_ACK;
+                    result = global::SelnoRio.MSGID.Res_isExistPhone;
                     break;
                 case 602:
-                    result = global::SelnoRio.MSGID.PP_CANISTUDY;
+                    result = global::SelnoRio.MSGID.Req_RegisterReq;
                     break;
                 case 802:
-                    result = global::SelnoRio.MSGID.PP_CANISTUDY_ACK;
+                    result = global::SelnoRio.MSGID.Req_RegisterRes;
                     break;
                 case 603:
-                    result = global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM;
+                    result = global::SelnoRio.MSGID.Req_LoginReq;
                     break;
                 case 803:
-                    result = global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_ACK;
+                    result = global::SelnoRio.MSGID.Res_LoginReq;
                     break;
                 case 1008:
-                    result = global::SelnoRio.MSGID.PP_USERITEMINFO;
+                    result = global::SelnoRio.MSGID.Req_DefaultRes;
                     break;
                 case 604:
-                    result = global::SelnoRio.MSGID.PP_USERITEMINFO_ACK;
+                    result = global::SelnoRio.MSGID.Req_ResetPass;
                     break;
                 case 804:
-                    result = global::SelnoRio.MSGID.PP_WEEKRANKING;
+                    result = global::SelnoRio.MSGID.Res_ResetPass;
                     break;
                 case 605:
-                    result = global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_PCLIENT;
+                    result = global::SelnoRio.MSGID.Req_ResetPassInfo;
                     break;
                 case 805:
-                    result = global::SelnoRio.MSGID.PP_TODAYSENDTYPEBYITEM_PCLIENT_ACK;
+                    result = global::SelnoRio.MSGID.Res_ResetPassInfo;
                     break;
                 case 606:
-                    result = global::SelnoRio.MSGID.PP_USERSTATEINFO_PCLIENT;
+                    result = global::SelnoRio.MSGID.Req_RegisterFamilyGuid;
                     break;
                 case 806:
-                    result = global::SelnoRio.MSGID.PP_USERSTATEINFO_PCLIENT_ACK;
+                    result = global::SelnoRio.MSGID.Res_RegisterFamilyGuid;
                     break;
                 case 607:
-                    result = global::SelnoRio.MSGID.PP_USERGAMEINFO_PCLIENT;
+                    result = global::SelnoRio.MSGID.Req_CharactorSet;
                     break;
                 case 807:
-                    result = global::SelnoRio.MSGID.PP_USERGAMEINFO_PCLIENT_ACK;
+                    result = global::SelnoRio.MSGID.Res_CharactorSet;
                     break;
                 case 608:
-                    result = global::SelnoRio.MSGID.PP_MATHCHNUMSINFO;
+                    result = global::SelnoRio.MSGID.Req_CharactorSetSure;
                     break;
                 case 808:
-                    result = global::SelnoRio.MSGID.PP_MATHCHNUMSINFO_ACK;
+                    result = global::SelnoRio.MSGID.Res_CharactorSetSure;
                     break;
                 case 611:
-                    result = global::SelnoRio.MSGID.PP_ADDMATCHINFO;
+                    result = global::SelnoRio.MSGID.Req_RegisterFamilyChild;
                     break;
                 case 811:
-                    result = global::SelnoRio.MSGID.PP_ADDMATCHINFO_ACK;
+                    result = global::SelnoRio.MSGID.Res_RegisterFamilyChild;
                     break;
                 case 612:
-                    result = global::SelnoRio.MSGID.PP_STARTMATCH;
+                    result = global::SelnoRio.MSGID.Req_WXID;
                     break;
                 case 812:
-                    result = global::SelnoRio.MSGID.PP_STARTMATCH_ACK;
+                    result = global::SelnoRio.MSGID.Res_WXID;
                     break;
                 case 613:
-                    result = global::SelnoRio.MSGID.PP_GETREWARD;
+                    result = global::SelnoRio.MSGID.Req_FamilyInfo;
                     break;
                 case 813:
-                    result = global::SelnoRio.MSGID.PP_GETREWARD_ACK;
+                    result = global::SelnoRio.MSGID.Res_FamilyInfo;
                     break;
                 case 614:
-                    result = global::SelnoRio.MSGID.PP_ADD1V1INFO;
+                    result = global::SelnoRio.MSGID.Req_SendInviteFamily;
                     break;
                 case 814:
-                    result = global::SelnoRio.MSGID.PP_ADD1V1INFO_ACK;
+                    result = global::SelnoRio.MSGID.Res_SendInviteFamily;
                     break;
                 case 615:
-                    result = global::SelnoRio.MSGID.PP_START1V1;
+                    result = global::SelnoRio.MSGID.Req_InviteFamilySure;
                     break;
                 case 815:
-                    result = global::SelnoRio.MSGID.PP_START1V1_ACK;
+                    result = global::SelnoRio.MSGID.Res_InviteFamilySure;
                     break;
                 case 616:
-                    result = global::SelnoRio.MSGID.PP_CALLPEOPLE;
+                    result = global::SelnoRio.MSGID.Req_MessageInfo;
                     break;
                 case 816:
-                    result = global::SelnoRio.MSGID.PP_CALLPEOPLE_ACK;
+                    result = global::SelnoRio.MSGID.Res_MessageInfo;
                     break;
                 case 617:
-                    result = global::SelnoRio.MSGID.PP_BEGINFIGHT;
+                    result = global::SelnoRio.MSGID.Req_MsgInviteFamilySure;
                     break;
                 case 817:
-                    result = global::SelnoRio.MSGID.PP_BEGINFIGHT_ACK;
+                    result = global::SelnoRio.MSGID.Res_MsgInviteFamilySure;
                     break;
                 case 618:
-                    result = global::SelnoRio.MSGID.PP_UPDATECHARTURL;
+                    result = global::SelnoRio.MSGID.Req_WxInvite;
                     break;
                 case 818:
-                    result = global::SelnoRio.MSGID.PP_UPDATECHARTURL_ACK;
+                    result = global::SelnoRio.MSGID.Res_WxInvite;
                     break;
                 case 619:
-                    result = global::SelnoRio.MSGID.PP_ALLYRANKING;
+                    result = global::SelnoRio.MSGID.Req_ChangFamilyName;
                     break;
                 case 819:
-                    result = global::SelnoRio.MSGID.PP_CALLGREET;
+                    result = global::SelnoRio.MSGID.Res_ChangFamilyName;
                     break;
                 case 620:
-                    result = global::SelnoRio.MSGID.PP_CALLGREET_ACK;
+                    result = global::SelnoRio.MSGID.Req_QuitFamily;
                     break;
                 case 820:
-                    result = global::SelnoRio.MSGID.PP_TALKMESSAGE;
+                    result = global::SelnoRio.MSGID.Res_QuitFamily;
                     break;
                 case 621:
-                    result = global::SelnoRio.MSGID.PP_TALKMESSAGE_ACK;
+                    result = global::SelnoRio.MSGID.Req_ChangeHead;
                     break;
                 case 821:
-                    result = global::SelnoRio.MSGID.PP_UPDATEEXPINFO;
+                    result = global::SelnoRio.MSGID.Res_ChangeHead;
                     break;
                 case 622:
-                    result = global::SelnoRio.MSGID.PP_UPDATEEXPINFO_ACK;
+                    result = global::SelnoRio.MSGID.Req_ChangeName;
                     break;
                 case 822:
-                    result = global::SelnoRio.MSGID.PP_PEFORMANCEBYHERO;
+                    result = global::SelnoRio.MSGID.Res_ChangeName;
                     break;
                 case 623:
-                    result = global::SelnoRio.MSGID.PP_PEFORMANCEBYHERO_ACK;
+                    result = global::SelnoRio.MSGID.Req_ChangeBirth;
                     break;
                 case 823:
-                    result = global::SelnoRio.MSGID.PP_PROCESSPLAY;
+                    result = global::SelnoRio.MSGID.Res_ChangeBirth;
                     break;
                 case 624:
-                    result = global::SelnoRio.MSGID.PP_PROCESSPLAY_ACK;
+                    result = global::SelnoRio.MSGID.Req_SetLock;
                     break;
                 case 824:
-                    result = global::SelnoRio.MSGID.PP_KEEPITEM;
+                    result = global::SelnoRio.MSGID.Res_SetLock;
                     break;
                 case 625:
-                    result = global::SelnoRio.MSGID.PP_KEEPITEM_ACK;
+                    result = global::SelnoRio.MSGID.Req_AddChild;
                     break;
                 case 825:
-                    result = global::SelnoRio.MSGID.PP_POPULARANCHOR;
+                    result = global::SelnoRio.MSGID.Res_AddChild;
                     break;
                 case 626:
-                    result = global::SelnoRio.MSGID.PP_JIEDAIINFO;
+                    result = global::SelnoRio.MSGID.Req_ChangRole;
                     break;
                 case 826:
-                    result = global::SelnoRio.MSGID.PP_UPDATEJIEDAIINFO;
+                    result = global::SelnoRio.MSGID.Res_ChangRole;
                     break;
                 case 627:
-                    result = global::SelnoRio.MSGID.PP_UPDATEJIEDAIINFO_ACK;
+                    result = global::SelnoRio.MSGID.Req_ChangeHeadFamily;
                     break;
                 case 827:
-                    result = global::SelnoRio.MSGID.PP_SENDITEMANDSUBVM;
+                    result = global::SelnoRio.MSGID.Res_ChangeHeadFamily;
                     break;
                 case 628:
-                    result = global::SelnoRio.MSGID.PP_SENDITEMANDSUBVM_ACK;
+                    result = global::SelnoRio.MSGID.Req_ChangePass;
                     break;
                 case 828:
-                    result = global::SelnoRio.MSGID.PP_USERSTATEINFO;
+                    result = global::SelnoRio.MSGID.Res_ChangePass;
                     break;
                 case 629:
-                    result = global::SelnoRio.MSGID.PP_USERSTATEINFO_ACK;
+                    result = global::SelnoRio.MSGID.Req_ChangePassLock;
                     break;
                 case 829:
-                    result = global::SelnoRio.MSGID.PP_UPDATESSAINFO;
+                    result = global::SelnoRio.MSGID.Res_ChangePassLock;
                     break;
                 case 630:
-                    result = global::SelnoRio.MSGID.PP_UPDATESSAINFO_ACK;
+                    result = global::SelnoRio.MSGID.Req_ChangePassLockLogin;
                     break;
                 case 830:
-                    result = global::SelnoRio.MSGID.PP_HURTUPANDDOWN;
+                    result = global::SelnoRio.MSGID.Res_ChangePassLockLogin;
                     break;
                 case 631:
-                    result = global::SelnoRio.MSGID.PP_HURTUPANDDOWN_ACK;
+                    result = global::SelnoRio.MSGID.Req_BindWX;
                     break;
                 case 831:
-                    result = global::SelnoRio.MSGID.PP_WEEKINFO;
+                    result = global::SelnoRio.MSGID.Res_BindWX;
                     break;
                 case 632:
-                    result = global::SelnoRio.MSGID.PP_DBERROR;
+                    result = global::SelnoRio.MSGID.Req_EnergyData;
                     break;
                 case 832:
-                    result = global::SelnoRio.MSGID.PP_EARNINGS_REQ;
+                    result = global::SelnoRio.MSGID.Res_EnergyData;
                     break;
                 case 633:
-                    result = global::SelnoRio.MSGID.PP_EARNINGS_RES;
+                    result = global::SelnoRio.MSGID.Req_EnergyDataSet;
                     break;
                 case 833:
-                    result = global::SelnoRio.MSGID.PP_EXCHANGE_REQ;
+                    result = global::SelnoRio.MSGID.Res_EnergyDataSet;
                     break;
                 case 634:
-                    result = global::SelnoRio.MSGID.PP_EXCHANGE_RES;
+                    result = global::SelnoRio.MSGID.Req_LoadLandLevel;
                     break;
                 case 834:
-                    result = global::SelnoRio.MSGID.PP_AUTHORIZE_REQ;
+                    result = global::SelnoRio.MSGID.Res_LoadLandLevel;
                     break;
                 case 635:
-                    result = global::SelnoRio.MSGID.PP_AUTHORIZE_RES;
+                    result = global::SelnoRio.MSGID.Req_UserStar;
                     break;
                 case 835:
-                    result = global::SelnoRio.MSGID.PP_UPLOAD_REQ;
+                    result = global::SelnoRio.MSGID.Res_UserStar;
                     break;
                 case 636:
-                    result = global::SelnoRio.MSGID.PP_UPLOAD_RES;
+                    result = global::SelnoRio.MSGID.Req_DataSerial;
                     break;
                 case 836:
-                    result = global::SelnoRio.MSGID.PP_UPLOAD_IMG_REQ;
+                    result = global::SelnoRio.MSGID.Res_DataSerial;
                     break;
                 case 637:
-                    result = global::SelnoRio.MSGID.PP_UPLOAD_IMG_RES;
+                    result = global::SelnoRio.MSGID.Req_OffLine;
                     break;
                 case 837:
-                    result = global::SelnoRio.MSGID.PP_USER_JIKAI_INFO;
+                    result = global::SelnoRio.MSGID.Res_OffLine;
                     break;
                 case 638:
-                    result = global::SelnoRio.MSGID.PP_USER_JIKAI_INFO_ACK;
+                    result = global::SelnoRio.MSGID.Req_UserAPI;
                     break;
                 case 639:
-                    result = global::SelnoRio.MSGID.PP_COMMON;
+                    result = global::SelnoRio.MSGID.Req_UserAPIWX;
                     break;
                 case 838:
-                    result = global::SelnoRio.MSGID.PP_COMMON_ACK;
+                    result = global::SelnoRio.MSGID.Res_UserAPI;
                     break;
                 case 642:
-                    result = global::SelnoRio.MSGID.PP_WEEKINFOS;
+                    result = global::SelnoRio.MSGID.Req_bindPhone;
                     break;
                 case 842:
-                    result = global::SelnoRio.MSGID.PP_GETINFOS;
+                    result = global::SelnoRio.MSGID.Res_bindPhone;
                     break;
                 case 646:
-                    result = global::SelnoRio.MSGID.PP_GETINFOS_RESULT;
+                    result = global::SelnoRio.MSGID.Req_SetTime;
                     break;
                 case 846:
-                    result = global::SelnoRio.MSGID.PP_GETINFOS_WEEKINFOS;
+                    result = global::SelnoRio.MSGID.Res_SetTime;
                     break;
                 case 647:
-                    result = global::SelnoRio.MSGID.PP_GETINFOS_GROWTHINFOS;
+                    result = global::SelnoRio.MSGID.Req_LandDatas;
                     break;
                 case 847:
-                    result = global::SelnoRio.MSGID.PP_ADD_RECORD;
+                    result = global::SelnoRio.MSGID.Res_LandDatas;
                     break;
                 case 650:
-                    result = global::SelnoRio.MSGID.PP_MOD_RECORD;
+                    result = global::SelnoRio.MSGID.ReqAutoServerDay;
                     break;
                 case 651:
-                    result = global::SelnoRio.MSGID.PP_MOD_RESULT;
+                    result = global::SelnoRio.MSGID.Req_EnergyDataSetAD;
                     break;
                 case 851:
-                    result = global::SelnoRio.MSGID.PP_GET_RECORDS;
+                    result = global::SelnoRio.MSGID.Res_EnergyDataSetAD;
                     break;
                 case 652:
-                    result = global::SelnoRio.MSGID.PP_RECORDS;
+                    result = global::SelnoRio.MSGID.Req_EnergyDataAD;
                     break;
                 case 852:
-                    result = global::SelnoRio.MSGID.PP_DEL_RECORDS;
+                    result = global::SelnoRio.MSGID.Res_EnergyDataAD;
                     break;
                 case 653:
-                    result = global::SelnoRio.MSGID.PP_UPDATEWEBSTATE;
+                    result = global::SelnoRio.MSGID.Req_DataAR;
                     break;
                 case 853:
-                    result = global::SelnoRio.MSGID.PP_READ_RECORDS;
+                    result = global::SelnoRio.MSGID.Res_DataAR;
                     break;
                 case 654:
-                    result = global::SelnoRio.MSGID.PP_CHANGEUSERSTATE;
+                    result = global::SelnoRio.MSGID.Req_DataZhiYin;
                     break;
                 case 854:
-                    result = global::SelnoRio.MSGID.PP_GETCHANGEUSERSTATE;
+                    result = global::SelnoRio.MSGID.Res_DataZhiYin;
                     break;
                 case 655:
-                    result = global::SelnoRio.MSGID.PP_GETCHANGEUSERSTATERSP;
+                    result = global::SelnoRio.MSGID.Req_DataEnergy;
                     break;
                 case 855:
-                    result = global::SelnoRio.MSGID.PP_ADVERTIMES;
+                    result = global::SelnoRio.MSGID.Res_DataEnergy;
                     break;
                 case 656:
-                    result = global::SelnoRio.MSGID.PP_ADVERTIMESRESP;
+                    result = global::SelnoRio.MSGID.Req_DataBanDu;
                     break;
                 case 856:
-                    result = global::SelnoRio.MSGID.PP_ADDDOTAPP;
+                    result = global::SelnoRio.MSGID.Res_DataBanDu;
                     break;
                 case 657:
-                    result = global::SelnoRio.MSGID.PP_ADDDOTAPPRESP;
+                    result = global::SelnoRio.MSGID.Req_UnlockAR;
                     break;
                 case 857:
-                    result = global::SelnoRio.MSGID.PP_GETSIGN;
+                    result = global::SelnoRio.MSGID.Res_UnlockAR;
                     break;
                 case 658:
-                    result = global::SelnoRio.MSGID.PP_GETSIGNRESP;
+                    result = global::SelnoRio.MSGID.Req_UnlockZhiYin;
                     break;
                 case 858:
-                    result = global::SelnoRio.MSGID.PP_GETRANKRESP;
+                    result = global::SelnoRio.MSGID.Res_UnlockZhiYin;
                     break;
                 case 659:
-                    result = global::SelnoRio.MSGID.PP_GETALLRANKRESP;
+                    result = global::SelnoRio.MSGID.Req_UnlockEnergy;
                     break;
                 case 859:
-                    result = global::SelnoRio.MSGID.PP_GETONETODAYSOLO;
+                    result = global::SelnoRio.MSGID.Res_UnlockEnergy;
                     break;
                 case 660:
-                    result = global::SelnoRio.MSGID.PP_GETONETODAYSOLORESP;
+                    result = global::SelnoRio.MSGID.Req_UnlockBanDu;
                     break;
                 case 860:
-                    result = global::SelnoRio.MSGID.PP_GETTODAYSOLOSTATE;
+                    result = global::SelnoRio.MSGID.Res_UnlockBanDu;
                     break;
                 case 661:
-                    result = global::SelnoRio.MSGID.PP_GETTODAYSOLOSTATERESP;
+                    result = global::SelnoRio.MSGID.Req_PayDetail;
                     break;
                 case 861:
-                    result = global::SelnoRio.MSGID.PP_ADDTODAYSOLOTIMES;
+                    result = global::SelnoRio.MSGID.Res_PayDetail;
                     break;
                 case 662:
-                    result = global::SelnoRio.MSGID.PP_ADDTODAYSOLOTIMESRESP;
+                    result = global::SelnoRio.MSGID.Req_UnlockVedio;
                     break;
                 case 862:
-                    result = global::SelnoRio.MSGID.PP_TODAYSOLO_GIVEUP;
+                    result = global::SelnoRio.MSGID.Res_UnlockVedio;
                     break;
                 case 663:
-                    result = global::SelnoRio.MSGID.PP_TODAYSOLO_GIVEUP_RESP;
+                    result = global::SelnoRio.MSGID.Req_DataVedio;
                     break;
                 case 863:
-                    result = global::SelnoRio.MSGID.PP_GETCANCHALLENGE;
+                    result = global::SelnoRio.MSGID.Res_DataVedio;
                     break;
                 case 666:
-                    result = global::SelnoRio.MSGID.PP_GETCANCHALLENGE_RESP;
+                    result = global::SelnoRio.MSGID.Req_JH;
                     break;
                 // From here the numbers leave the 600 and 800 ranges. Treat each one as fixed;
                 // none can be derived from its neighbours.
                 case 888:
-                    result = global::SelnoRio.MSGID.PP_GETMATCH;
+                    result = global::SelnoRio.MSGID.Res_JH;
                     break;
                 case 6888:
-                    result = global::SelnoRio.MSGID.PP_GETMATCH_RESP;
+                    result = global::SelnoRio.MSGID.Req_isNeedReg;
                     break;
                 case 8666:
-                    result = global::SelnoRio.MSGID.PP_PUTMATCH;
+                    result = global::SelnoRio.MSGID.Res_isNeedReg;
                     break;
                 case 6666:
-                    result = global::SelnoRio.MSGID.PP_PUTMATCH_RESP;
+                    result = global::SelnoRio.MSGID.Req_JHSure;
                     break;
                 case 8888:
-                    result = global::SelnoRio.MSGID.PP_COMPARE;
+                    result = global::SelnoRio.MSGID.Res_JHSure;
                     break;
                 case 6667:
-                    result = global::SelnoRio.MSGID.PP_COMPARE_RESP;
+                    result = global::SelnoRio.MSGID.Req_VedioList;
                     break;
                 case 8887:
-                    result = global::SelnoRio.MSGID.PP_COMPARESOLO;
+                    result = global::SelnoRio.MSGID.Res_VedioList;
                     break;
                 case 6668:
-                    result = global::SelnoRio.MSGID.PP_COMPARESOLO_RESP;
+                    result = global::SelnoRio.MSGID.Req_SkyList;
                     break;
                 case 8886:
-                    result = global::SelnoRio.MSGID.PP_GETONERECORD;
+                    result = global::SelnoRio.MSGID.Res_SkyList;
                     break;
                 // An unknown number throws through the reader, which reports the enum type and the
                 // offending number, instead of passing back an undefined member.
