@@ -89,7 +89,7 @@ namespace com.message
                 // strings, an int has no absent state here, so every encoded reply carries field 1
                 // and a reader always sees an explicit value.
                 int val = obj.ret;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -187,12 +187,12 @@ namespace com.message
                 // trailing string is optional, so the smallest valid encoding of this reply still
                 // has two varint fields.
                 int val = obj.ret;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = obj.msgCode;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {

@@ -126,7 +126,7 @@ namespace com.message {
       // ret is written even when it is 0, so the output always carries it. A value of 0 takes the
       // header 0x08 plus one byte. A negative value takes ten bytes, because int32 varints are
       // sign-extended to 64 bits.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(ret, writer);
       System.Collections.Generic.List<FenneTra.landdata> dataGets = obj.dataGets;
       if ((dataGets != null)) {
@@ -207,7 +207,7 @@ namespace com.message {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FenneTra.Res_Login), obj.GetType());
       }
       int ret = obj.ret;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(ret, writer);
       FenneTra.PlayerLoginInfoGet loginInfo = obj.playerLoginInfoGet;
       if ((loginInfo != null)) {
@@ -306,7 +306,7 @@ namespace com.message {
       }
       bool isReaded = obj.isReaded;
       // isReaded is always written, even when false: header 0x18 (3 << 3 | 0) followed by 0x00.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(isReaded, writer);
       string messageType = obj.messageType;
       if ((messageType != null)) {
@@ -462,7 +462,7 @@ namespace com.message {
       // messages with countAll 40 go out as exactly those values. countAll is written even when it
       // is 0.
       int countAll = obj.countAll;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(countAll, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -564,7 +564,7 @@ namespace com.message {
         }
       }
       int ret = obj.ret;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(ret, writer);
       string detail = obj.detail;
       if ((detail != null)) {

@@ -187,7 +187,7 @@ namespace com.message
             // below are written only when not null and are otherwise left at their default on
             // read.
             int id = obj.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             string name = obj.Name;
             if (name != null)
@@ -529,51 +529,51 @@ namespace com.message
             // value such as 30 takes one byte and 200 takes two, but any negative value takes ten
             // bytes, because protobuf sign-extends int32 to 64 bits.
             int beginH1 = obj.BeginH1;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(beginH1, writer);
             int beginM1 = obj.BeginM1;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(beginM1, writer);
             int beginH2 = obj.BeginH2;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(beginH2, writer);
             int beginM2 = obj.BeginM2;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(beginM2, writer);
             int beginH3 = obj.BeginH3;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(beginH3, writer);
             int beginM3 = obj.BeginM3;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(beginM3, writer);
             int endH1 = obj.EndH1;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(endH1, writer);
             int endM1 = obj.EndM1;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(endM1, writer);
             int endH2 = obj.EndH2;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(endH2, writer);
             int endM2 = obj.EndM2;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(endM2, writer);
             int endH3 = obj.EndH3;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(endH3, writer);
             int endM3 = obj.EndM3;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(endM3, writer);
             // The rest values follow the six end values as fields 13 to 15; the numbers must stay
             // in step with the Read method.
             int restH = obj.restH;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(restH, writer);
             int restM = obj.restM;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(restM, writer);
             int restMin = obj.restMin;
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(restMin, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -803,7 +803,7 @@ namespace com.message
             // The ID is always written, even when it is 0. The six face strings and BeforeUrl are
             // optional, and each one is written only when not null.
             int id = obj.IDGet;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             string beforeUrl = obj.BeforeUrl;
             if (beforeUrl != null)
@@ -1028,7 +1028,7 @@ namespace com.message
             // ret is always written as field 2, even when it is 0; detail is written as field 3
             // only when it is not null.
             int ret = obj.ret;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ret, writer);
             string detail = obj.detail;
             if (detail != null)
