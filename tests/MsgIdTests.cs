@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using SelnoRio;
