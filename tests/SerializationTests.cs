@@ -19,6 +19,7 @@ public class SerializationTests
     [InlineData(603u, typeof(FenneTra.Login_Req))]
     [InlineData(803u, typeof(FenneTra.Res_Login))]
     [InlineData(8888u, typeof(FenneTra.DefaultMsg))]
+    [InlineData(862u, typeof(FenneTra.DefaultMsg))]
     [InlineData(602u, typeof(FenneTra.Register_InfoReq))]
     [InlineData(802u, typeof(FenneTra.Register_InfoRes))]
     [InlineData(606u, typeof(FenneTra.RegisterFamily))]

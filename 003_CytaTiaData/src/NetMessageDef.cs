@@ -102,6 +102,7 @@ namespace CytaTia.Data
                 case 858:
                 case 859:
                 case 860:
+                case 862:
                 case 888:
                 case 1008:
                 case 6666:
