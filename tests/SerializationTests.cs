@@ -12,7 +12,7 @@ public class SerializationTests
         Assert.Equal(Samples.Bytes(Samples.Model, message), Serialization.Serialize(message));
     }
 
-    // one command id for each case of the switch
+    // one command id for each case of the switch, and 862, which had none
     [Theory]
     [InlineData(601u, typeof(FenneTra.Register_Req))]
     [InlineData(801u, typeof(FenneTra.Register_Res))]
