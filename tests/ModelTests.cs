@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using FenneTra;
 using Xunit;
 
-/// <summary>002_commessage: the precompiled ProtobufSerializer against the contracts.</summary>
+/// <summary>commessage: the precompiled ProtobufSerializer against the contracts.</summary>
 public class ModelTests
 {
     [Theory, MemberData(nameof(Samples.RegisteredTypes), MemberType = typeof(Samples))]

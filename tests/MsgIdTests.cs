@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using SelnoRio;
 using Xunit;
 
-/// <summary>001_FenneTra's MSGID as ProtobufSerializer writes and reads it.</summary>
+/// <summary>FenneTra's MSGID as ProtobufSerializer writes and reads it.</summary>
 public class MsgIdTests
 {
     [Fact]

@@ -2,7 +2,7 @@ using System;
 using CytaTia.Data;
 using Xunit;
 
-/// <summary>003_CytaTiaData: Serialization.Serialize and Deserialize by command id.</summary>
+/// <summary>CytaTiaData: Serialization.Serialize and Deserialize by command id.</summary>
 public class SerializationTests
 {
     [Theory, MemberData(nameof(Samples.RegisteredTypes), MemberType = typeof(Samples))]

@@ -2,7 +2,7 @@ using System.Linq;
 using CytaTia.Data;
 using Xunit;
 
-/// <summary>003_CytaTiaData: SignTools and StaticValue.</summary>
+/// <summary>CytaTiaData: SignTools and StaticValue.</summary>
 public class SignAndProvinceTests
 {
     [Fact]
