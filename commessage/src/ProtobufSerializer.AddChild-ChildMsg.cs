@@ -15,7 +15,7 @@ namespace com.message
     /// </summary>
     private static void Write(AddChild obj, ProtoWriter writer)
     {
-      Type type = ((object) obj).GetType();
+      Type type = obj.GetType();
       if (type != typeof (AddChild))
         TypeModel.ThrowUnexpectedSubtype(typeof (AddChild), type);
       // Null strings are left out entirely, and the reader then leaves the property as it is. An
@@ -54,7 +54,7 @@ namespace com.message
       }
       // Unknown fields captured by Read are written back out after the known ones. A message can
       // therefore pass through this code without losing fields it does not understand.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -74,7 +74,7 @@ namespace com.message
             // The object is created only when the first field arrives. NoteObject registers it
             // with the reader before any member is filled.
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AddChild()), source);
+              ProtoReader.NoteObject(obj = new AddChild(), source);
             string childName = source.ReadString();
             if (childName != null)
             {
@@ -84,7 +84,7 @@ namespace com.message
             continue;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AddChild()), source);
+              ProtoReader.NoteObject(obj = new AddChild(), source);
             string familyId = source.ReadString();
             if (familyId != null)
             {
@@ -94,7 +94,7 @@ namespace com.message
             continue;
           case 3:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AddChild()), source);
+              ProtoReader.NoteObject(obj = new AddChild(), source);
             string sex = source.ReadString();
             if (sex != null)
             {
@@ -104,7 +104,7 @@ namespace com.message
             continue;
           case 6:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AddChild()), source);
+              ProtoReader.NoteObject(obj = new AddChild(), source);
             string birth = source.ReadString();
             if (birth != null)
             {
@@ -114,7 +114,7 @@ namespace com.message
             continue;
           case 7:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AddChild()), source);
+              ProtoReader.NoteObject(obj = new AddChild(), source);
             string phoneNum = source.ReadString();
             if (phoneNum != null)
             {
@@ -124,7 +124,7 @@ namespace com.message
             continue;
           case 8:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AddChild()), source);
+              ProtoReader.NoteObject(obj = new AddChild(), source);
             string childHead = source.ReadString();
             if (childHead != null)
             {
@@ -136,20 +136,20 @@ namespace com.message
           // Adding a new case here moves that field out of extension data.
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AddChild()), source);
-            source.AppendExtensionData((IExtensible) obj);
+              ProtoReader.NoteObject(obj = new AddChild(), source);
+            source.AppendExtensionData(obj);
             continue;
         }
       }
       // An empty message still yields a new AddChild, never null.
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AddChild()), source);
+        ProtoReader.NoteObject(obj = new AddChild(), source);
       return obj;
     }
 
     private static void Write(ArlData obj, ProtoWriter writer)
     {
-      Type type = ((object) obj).GetType();
+      Type type = obj.GetType();
       if (type != typeof (ArlData))
         TypeModel.ThrowUnexpectedSubtype(typeof (ArlData), type);
       // ID is written on every call, even when it is 0, so the stream always carries field 1 as a
@@ -189,7 +189,7 @@ namespace com.message
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
         ProtoWriter.WriteString(obj.Scence, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -205,13 +205,13 @@ namespace com.message
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
             int id = source.ReadInt32();
             obj.ID = id;
             continue;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
             string ababPath = source.ReadString();
             if (ababPath != null)
             {
@@ -221,7 +221,7 @@ namespace com.message
             continue;
           case 3:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
             string imageSmall = source.ReadString();
             if (imageSmall != null)
             {
@@ -231,7 +231,7 @@ namespace com.message
             continue;
           case 4:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
             string imageBigAr = source.ReadString();
             if (imageBigAr != null)
             {
@@ -241,7 +241,7 @@ namespace com.message
             continue;
           case 5:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
             string imageBig = source.ReadString();
             if (imageBig != null)
             {
@@ -251,7 +251,7 @@ namespace com.message
             continue;
           case 6:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
             string childSerilName = source.ReadString();
             if (childSerilName != null)
             {
@@ -261,7 +261,7 @@ namespace com.message
             continue;
           case 7:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
             string scence = source.ReadString();
             if (scence != null)
             {
@@ -273,19 +273,19 @@ namespace com.message
           // back by Write.
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ArlData()), source);
-            source.AppendExtensionData((IExtensible) obj);
+              ProtoReader.NoteObject(obj = new ArlData(), source);
+            source.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new ArlData()), source);
+        ProtoReader.NoteObject(obj = new ArlData(), source);
       return obj;
     }
 
     private static void Write(ChildDetailAudio obj, ProtoWriter writer)
     {
-      Type type = ((object) obj).GetType();
+      Type type = obj.GetType();
       if (type != typeof (ChildDetailAudio))
         TypeModel.ThrowUnexpectedSubtype(typeof (ChildDetailAudio), type);
       // ID and isLock are always emitted, so a reader sees an explicit 0 or false rather than an
@@ -317,7 +317,7 @@ namespace com.message
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
         ProtoWriter.WriteString(obj.UrlPlay, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ChildDetailAudio Read(ChildDetailAudio obj, ProtoReader source)
@@ -329,13 +329,13 @@ namespace com.message
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
+              ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
             int id = source.ReadInt32();
             obj.ID = id;
             continue;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
+              ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
             string name = source.ReadString();
             if (name != null)
             {
@@ -345,7 +345,7 @@ namespace com.message
             continue;
           case 3:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
+              ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
             // ReadBoolean treats field 3 as a varint. A writer that uses another wire type for
             // this number will fail here.
             bool isLock = source.ReadBoolean();
@@ -353,7 +353,7 @@ namespace com.message
             continue;
           case 4:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
+              ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
             string abPath = source.ReadString();
             if (abPath != null)
             {
@@ -363,7 +363,7 @@ namespace com.message
             continue;
           case 5:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
+              ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
             string audioName = source.ReadString();
             if (audioName != null)
             {
@@ -373,7 +373,7 @@ namespace com.message
             continue;
           case 6:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
+              ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
             string urlPlay = source.ReadString();
             if (urlPlay != null)
             {
@@ -383,19 +383,19 @@ namespace com.message
             continue;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
-            source.AppendExtensionData((IExtensible) obj);
+              ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
+            source.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new ChildDetailAudio()), source);
+        ProtoReader.NoteObject(obj = new ChildDetailAudio(), source);
       return obj;
     }
 
     private static void Write(ChildInfoGet obj, ProtoWriter writer)
     {
-      Type type = ((object) obj).GetType();
+      Type type = obj.GetType();
       if (type != typeof (ChildInfoGet))
         TypeModel.ThrowUnexpectedSubtype(typeof (ChildInfoGet), type);
       if (obj.PlayerName != null)
@@ -450,14 +450,14 @@ namespace com.message
           ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
           // StartSubItem and EndSubItem bracket the nested write so the length prefix is filled
           // in. Every StartSubItem must be matched by EndSubItem on the same writer.
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) energyNum, writer);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(energyNum, writer);
           Write(energyNum, writer);
           ProtoWriter.EndSubItem(subItemToken, writer);
           // The increment is checked, so an int overflow throws instead of wrapping.
           checked { ++index; }
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ChildInfoGet Read(ChildInfoGet obj, ProtoReader source)
@@ -469,7 +469,7 @@ namespace com.message
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             string playerName = source.ReadString();
             if (playerName != null)
             {
@@ -479,7 +479,7 @@ namespace com.message
             continue;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             string phoneNum = source.ReadString();
             if (phoneNum != null)
             {
@@ -489,7 +489,7 @@ namespace com.message
             continue;
           case 3:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             string idGet = source.ReadString();
             if (idGet != null)
             {
@@ -499,7 +499,7 @@ namespace com.message
             continue;
           case 4:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             string sexGet = source.ReadString();
             if (sexGet != null)
             {
@@ -509,7 +509,7 @@ namespace com.message
             continue;
           case 5:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             string headGet = source.ReadString();
             if (headGet != null)
             {
@@ -519,13 +519,13 @@ namespace com.message
             continue;
           case 6:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             int zhdOrYyx = source.ReadInt32();
             obj.ZHDorYYX = zhdOrYyx;
             continue;
           case 7:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             string birthGet = source.ReadString();
             if (birthGet != null)
             {
@@ -537,7 +537,7 @@ namespace com.message
           // going through Read(EnergyNum, ...).
           case 8:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
             List<EnergyNum> mEnergy = obj.mEnergy;
             if (mEnergy == null)
               mEnergy = new List<EnergyNum>();
@@ -560,19 +560,19 @@ namespace com.message
             continue;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
-            source.AppendExtensionData((IExtensible) obj);
+              ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
+            source.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new ChildInfoGet()), source);
+        ProtoReader.NoteObject(obj = new ChildInfoGet(), source);
       return obj;
     }
 
     private static void Write(ChildMsg obj, ProtoWriter writer)
     {
-      Type type = ((object) obj).GetType();
+      Type type = obj.GetType();
       if (type != typeof (ChildMsg))
         TypeModel.ThrowUnexpectedSubtype(typeof (ChildMsg), type);
       int id = obj.ID;
@@ -630,7 +630,7 @@ namespace com.message
         ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
         ProtoWriter.WriteString(obj.AbName, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ChildMsg Read(ChildMsg obj, ProtoReader source)
@@ -642,13 +642,13 @@ namespace com.message
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             int id = source.ReadInt32();
             obj.ID = id;
             continue;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string childSerilName = source.ReadString();
             if (childSerilName != null)
             {
@@ -658,7 +658,7 @@ namespace com.message
             continue;
           case 3:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string scence = source.ReadString();
             if (scence != null)
             {
@@ -668,7 +668,7 @@ namespace com.message
             continue;
           case 4:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string image = source.ReadString();
             if (image != null)
             {
@@ -678,7 +678,7 @@ namespace com.message
             continue;
           case 6:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string imageMain = source.ReadString();
             if (imageMain != null)
             {
@@ -688,7 +688,7 @@ namespace com.message
             continue;
           case 7:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string imageMainDetail = source.ReadString();
             if (imageMainDetail != null)
             {
@@ -698,7 +698,7 @@ namespace com.message
             continue;
           case 8:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string abPath = source.ReadString();
             if (abPath != null)
             {
@@ -708,7 +708,7 @@ namespace com.message
             continue;
           case 9:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string abPathIos = source.ReadString();
             if (abPathIos != null)
             {
@@ -718,20 +718,20 @@ namespace com.message
             continue;
           case 10:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             bool isLocked = source.ReadBoolean();
             obj.isLocked = isLocked;
             continue;
           case 11:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             // ReadDouble expects the Fixed64 wire type that Write uses for field 11.
             double moneyNeed = source.ReadDouble();
             obj.moneyNeed = moneyNeed;
             continue;
           case 12:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
             string abName = source.ReadString();
             if (abName != null)
             {
@@ -743,15 +743,15 @@ namespace com.message
           // out unchanged by Write.
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
-            source.AppendExtensionData((IExtensible) obj);
+              ProtoReader.NoteObject(obj = new ChildMsg(), source);
+            source.AppendExtensionData(obj);
             continue;
         }
       }
       // With no fields at all, a default ChildMsg is returned, with ID 0, isLocked false and
       // moneyNeed 0, plus null strings unless the constructor sets them.
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new ChildMsg()), source);
+        ProtoReader.NoteObject(obj = new ChildMsg(), source);
       return obj;
     }
   }

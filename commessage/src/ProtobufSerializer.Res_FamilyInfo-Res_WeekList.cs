@@ -119,7 +119,7 @@ namespace com.message {
     private static void Write(FenneTra.res_LandDatas obj, ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted. A subclass instance throws instead of being written as
       // the base type.
-      if ((((object)(obj.GetType())) != typeof(FenneTra.res_LandDatas))) {
+      if ((obj.GetType() != typeof(FenneTra.res_LandDatas))) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FenneTra.res_LandDatas), obj.GetType());
       }
       int ret = obj.ret;
@@ -203,7 +203,7 @@ namespace com.message {
     /// only when they are not null, so a null member and an absent one read back alike.
     /// </summary>
     private static void Write(FenneTra.Res_Login obj, ProtoBuf.ProtoWriter writer) {
-      if ((((object)(obj.GetType())) != typeof(FenneTra.Res_Login))) {
+      if ((obj.GetType() != typeof(FenneTra.Res_Login))) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FenneTra.Res_Login), obj.GetType());
       }
       int ret = obj.ret;
@@ -291,7 +291,7 @@ namespace com.message {
     /// so on read it goes to extension data.
     /// </summary>
     private static void Write(FenneTra.Res_MessageInfo obj, ProtoBuf.ProtoWriter writer) {
-      if ((((object)(obj.GetType())) != typeof(FenneTra.Res_MessageInfo))) {
+      if ((obj.GetType() != typeof(FenneTra.Res_MessageInfo))) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FenneTra.Res_MessageInfo), obj.GetType());
       }
       string message = obj.message;
@@ -446,7 +446,7 @@ namespace com.message {
     /// Writes a message list: each message as its own field 1, then countAll as field 2.
     /// </summary>
     private static void Write(FenneTra.Res_Messages obj, ProtoBuf.ProtoWriter writer) {
-      if ((((object)(obj.GetType())) != typeof(FenneTra.Res_Messages))) {
+      if ((obj.GetType() != typeof(FenneTra.Res_Messages))) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FenneTra.Res_Messages), obj.GetType());
       }
       System.Collections.Generic.List<FenneTra.Res_MessageInfo> messages = obj.messages;
@@ -525,7 +525,7 @@ namespace com.message {
     /// (4), ret (5), detail (6) and wxID (7). Only ret is written unconditionally.
     /// </summary>
     private static void Write(FenneTra.Res_UserInfo obj, ProtoBuf.ProtoWriter writer) {
-      if ((((object)(obj.GetType())) != typeof(FenneTra.Res_UserInfo))) {
+      if ((obj.GetType() != typeof(FenneTra.Res_UserInfo))) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FenneTra.Res_UserInfo), obj.GetType());
       }
       FenneTra.PlayerLoginInfoGet infoSelf = obj.infoSelf;
@@ -719,7 +719,7 @@ namespace com.message {
     /// no field 1, so they cannot be told apart on read.
     /// </summary>
     private static void Write(FenneTra.Res_WeekList obj, ProtoBuf.ProtoWriter writer) {
-      if ((((object)(obj.GetType())) != typeof(FenneTra.Res_WeekList))) {
+      if ((obj.GetType() != typeof(FenneTra.Res_WeekList))) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FenneTra.Res_WeekList), obj.GetType());
       }
       System.Collections.Generic.List<FenneTra.Res_WeekSimple> weeks = obj.weeks;

@@ -842,7 +842,7 @@ namespace com.message
             // registered itself does not match and gets -1.
             if (knownTypes.TryGetValue(type, out value))
             {
-                return (int)value;
+                return value;
             }
             // -1 signals to the caller that this model has no serializer for the type.
             return -1;
