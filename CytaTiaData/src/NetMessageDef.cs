@@ -2,6 +2,7 @@ using System.Text;
 using com.message;
 using System.IO;
 using System.Security.Cryptography;
+using SelnoRio;
 
 namespace CytaTia.Data
 {
@@ -53,160 +54,160 @@ namespace CytaTia.Data
             ProtobufSerializer serializer = new ProtobufSerializer();
             MemoryStream memStream = new MemoryStream(bytes);
 
-            switch (cmdId)
+            switch ((MSGID)cmdId)
             {
-                case 601:
-                case 604:
-                case 612:
+                case MSGID.Req_isExistPhone:
+                case MSGID.Req_ResetPass:
+                case MSGID.Req_WXID:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Register_Req));
-                case 801:
-                case 804:
+                case MSGID.Res_isExistPhone:
+                case MSGID.Res_ResetPass:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Register_Res));
-                case 603:
-                case 630:
-                case 637:
+                case MSGID.Req_LoginReq:
+                case MSGID.Req_ChangePassLockLogin:
+                case MSGID.Req_OffLine:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Login_Req));
-                case 803:
+                case MSGID.Res_LoginReq:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Res_Login));
-                case 620:
-                case 666:
-                case 805:
-                case 806:
-                case 807:
-                case 808:
-                case 811:
-                case 812:
-                case 817:
-                case 818:
-                case 819:
-                case 820:
-                case 821:
-                case 822:
-                case 823:
-                case 824:
-                case 825:
-                case 826:
-                case 827:
-                case 828:
-                case 829:
-                case 830:
-                case 831:
-                case 833:
-                case 834:
-                case 835:
-                case 837:
-                case 842:
-                case 846:
-                case 851:
-                case 857:
-                case 858:
-                case 859:
-                case 860:
-                case 862:
-                case 888:
-                case 1008:
-                case 6666:
-                case 6888:
-                case 8666:
-                case 8888:
+                case MSGID.Req_QuitFamily:
+                case MSGID.Req_JH:
+                case MSGID.Res_ResetPassInfo:
+                case MSGID.Res_RegisterFamilyGuid:
+                case MSGID.Res_CharactorSet:
+                case MSGID.Res_CharactorSetSure:
+                case MSGID.Res_RegisterFamilyChild:
+                case MSGID.Res_WXID:
+                case MSGID.Res_MsgInviteFamilySure:
+                case MSGID.Res_WxInvite:
+                case MSGID.Res_ChangFamilyName:
+                case MSGID.Res_QuitFamily:
+                case MSGID.Res_ChangeHead:
+                case MSGID.Res_ChangeName:
+                case MSGID.Res_ChangeBirth:
+                case MSGID.Res_SetLock:
+                case MSGID.Res_AddChild:
+                case (MSGID)826:
+                case (MSGID)827:
+                case (MSGID)828:
+                case MSGID.Res_ChangePassLock:
+                case MSGID.Res_ChangePassLockLogin:
+                case MSGID.Res_BindWX:
+                case MSGID.Res_EnergyDataSet:
+                case MSGID.Res_LoadLandLevel:
+                case MSGID.Res_UserStar:
+                case MSGID.Res_OffLine:
+                case MSGID.Res_bindPhone:
+                case MSGID.Res_SetTime:
+                case MSGID.Res_EnergyDataSetAD:
+                case MSGID.Res_UnlockAR:
+                case MSGID.Res_UnlockZhiYin:
+                case MSGID.Res_UnlockEnergy:
+                case MSGID.Res_UnlockBanDu:
+                case MSGID.Res_UnlockVedio:
+                case MSGID.Res_JH:
+                case MSGID.Req_DefaultRes:
+                case MSGID.Req_JHSure:
+                case MSGID.Req_isNeedReg:
+                case MSGID.Res_isNeedReg:
+                case MSGID.Res_JHSure:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.DefaultMsg));
-                case 602:
-                case 605:
-                case 629:
-                case 642:
+                case MSGID.Req_RegisterReq:
+                case MSGID.Req_ResetPassInfo:
+                case MSGID.Req_ChangePassLock:
+                case MSGID.Req_bindPhone:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Register_InfoReq));
-                case 802:
+                case MSGID.Req_RegisterRes:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Register_InfoRes));
-                case 606:
-                case 611:
+                case MSGID.Req_RegisterFamilyGuid:
+                case MSGID.Req_RegisterFamilyChild:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.RegisterFamily));
-                case 607:
-                case 608:
+                case MSGID.Req_CharactorSet:
+                case MSGID.Req_CharactorSetSure:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_CharactorSetSure));
-                case 613:
-                case 616:
+                case MSGID.Req_FamilyInfo:
+                case MSGID.Req_MessageInfo:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_FamilyInfo));
-                case 813:
+                case MSGID.Res_FamilyInfo:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Res_FamilyInfo));
-                case 614:
-                case 615:
-                case 618:
+                case MSGID.Req_SendInviteFamily:
+                case MSGID.Req_InviteFamilySure:
+                case MSGID.Req_WxInvite:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.FindUserID));
-                case 814:
-                case 815:
+                case MSGID.Res_SendInviteFamily:
+                case MSGID.Res_InviteFamilySure:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.ResFindUserID));
-                case 816:
+                case MSGID.Res_MessageInfo:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Res_Messages));
-                case 617:
+                case MSGID.Req_MsgInviteFamilySure:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.SureInviteFamily));
-                case 619:
-                case 621:
-                case 622:
-                case 623:
-                case 624:
-                case 627:
+                case MSGID.Req_ChangFamilyName:
+                case MSGID.Req_ChangeHead:
+                case MSGID.Req_ChangeName:
+                case MSGID.Req_ChangeBirth:
+                case MSGID.Req_SetLock:
+                case MSGID.Req_ChangeHeadFamily:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_ChangeFamilyName));
-                case 625:
+                case MSGID.Req_AddChild:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.AddChild));
-                case 626:
+                case MSGID.Req_ChangRole:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_ChangRole));
-                case 628:
+                case MSGID.Req_ChangePass:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_ChangPass));
-                case 631:
+                case MSGID.Req_BindWX:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_BindWX));
-                case 632:
-                case 635:
-                case 636:
-                case 652:
-                case 653:
-                case 654:
-                case 655:
-                case 656:
-                case 663:
+                case MSGID.Req_EnergyData:
+                case MSGID.Req_UserStar:
+                case MSGID.Req_DataSerial:
+                case MSGID.Req_EnergyDataAD:
+                case MSGID.Req_DataAR:
+                case MSGID.Req_DataZhiYin:
+                case (MSGID)655:
+                case MSGID.Req_DataBanDu:
+                case MSGID.Req_DataVedio:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_EnergyData));
-                case 832:
-                case 852:
+                case MSGID.Res_EnergyData:
+                case MSGID.Res_EnergyDataAD:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Res_EnergyDataList));
-                case 633:
-                case 651:
+                case MSGID.Req_EnergyDataSet:
+                case MSGID.Req_EnergyDataSetAD:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_EnergyDataSet));
-                case 634:
-                case 647:
+                case MSGID.Req_LoadLandLevel:
+                case MSGID.Req_LandDatas:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_LoadLandLevel));
-                case 836:
+                case MSGID.Res_DataSerial:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.SerialAndLadnEnergy));
-                case 638:
-                case 639:
+                case MSGID.Req_UserAPI:
+                case MSGID.Req_UserAPIWX:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_UserAPI));
-                case 838:
+                case MSGID.Res_UserAPI:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Res_UserInfo));
-                case 646:
+                case MSGID.Req_SetTime:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.Req_SetTim));
-                case 847:
+                case MSGID.Res_LandDatas:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.res_LandDatas));
-                case 650:
+                case MSGID.ReqAutoServerDay:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.res_LandDatas));
-                case 853:
-                case 855:
+                case (MSGID)853:
+                case MSGID.Res_DataEnergy:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.UrlAndSerialMsg));
-                case 854:
-                case 856:
-                case 863:
+                case MSGID.Res_DataZhiYin:
+                case MSGID.Res_DataBanDu:
+                case (MSGID)863:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.SerialsAudio));
-                case 657:
-                case 658:
-                case 659:
-                case 660:
-                case 662:
+                case MSGID.Req_UnlockAR:
+                case MSGID.Req_UnlockZhiYin:
+                case MSGID.Req_UnlockEnergy:
+                case MSGID.Req_UnlockBanDu:
+                case MSGID.Req_UnlockVedio:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.ReqUnLock));
-                case 861:
+                case MSGID.Res_PayDetail:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.ResPayDetailList));
-                case 6667:
-                case 6668:
+                case MSGID.Req_VedioList:
+                case MSGID.Req_SkyList:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.ReqUnLock));
-                case 8887:
+                case MSGID.Res_VedioList:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.VedioList));
-                case 8886:
+                case MSGID.Res_SkyList:
                     return serializer.Deserialize(memStream, null, typeof(FenneTra.SkyList));
             }
             return null;
