@@ -37,9 +37,9 @@ namespace CytaTia.Data
         public static byte[] Serialize(object msg)
         {
             MemoryStream ms = new MemoryStream();
-            ProtobufSerializer db = new ProtobufSerializer();
+            ProtobufSerializer serializer = new ProtobufSerializer();
 
-            db.Serialize(ms, msg);
+            serializer.Serialize(ms, msg);
 
             int buffLen = (int)ms.Length;
             byte[] buffer = new byte[buffLen];
@@ -224,243 +224,243 @@ namespace CytaTia.Data
         }
         public static string MD5(string pwd)
         {
-            MD5 _md5 = new MD5CryptoServiceProvider();
-            byte[] _value = Encoding.Default.GetBytes(pwd);
-            byte[] _resultValue = _md5.ComputeHash(_value);
-            _md5.Clear();
-            string _Result = "";
-            for (int i = 0; i < _resultValue.Length; i++)
+            MD5 md5 = new MD5CryptoServiceProvider();
+            byte[] bytes = Encoding.Default.GetBytes(pwd);
+            byte[] hash = md5.ComputeHash(bytes);
+            md5.Clear();
+            string result = "";
+            for (int i = 0; i < hash.Length; i++)
             {
-                _Result += (_resultValue[i]).ToString("x").PadLeft(2, '0');
+                result += hash[i].ToString("x").PadLeft(2, '0');
             }
-            return _Result;
+            return result;
         }
     }
     public static class StaticValue
     {
         public static string getProvence(string get)
         {
-            string lll = "";
+            string province = "";
             switch (get)
             {
                 case "10":
-                    lll = "北京市";
+                    province = "北京市";
                     break;
                 case "11":
-                    lll = "天津市";
+                    province = "天津市";
                     break;
                 case "12":
-                    lll = "河北省";
+                    province = "河北省";
                     break;
                 case "13":
-                    lll = "山西省";
+                    province = "山西省";
                     break;
                 case "14":
-                    lll = "内蒙古自治区";
+                    province = "内蒙古自治区";
                     break;
                 case "15":
-                    lll = "辽宁省";
+                    province = "辽宁省";
                     break;
                 case "16":
-                    lll = "吉林省";
+                    province = "吉林省";
                     break;
                 case "17":
-                    lll = "黑龙江省";
+                    province = "黑龙江省";
                     break;
                 case "18":
-                    lll = "上海市";
+                    province = "上海市";
                     break;
                 case "19":
-                    lll = "江苏省";
+                    province = "江苏省";
                     break;
                 case "20":
-                    lll = "浙江省";
+                    province = "浙江省";
                     break;
                 case "21":
-                    lll = "安徽省";
+                    province = "安徽省";
                     break;
                 case "22":
-                    lll = "福建省";
+                    province = "福建省";
                     break;
                 case "23":
-                    lll = "江西省";
+                    province = "江西省";
                     break;
                 case "24":
-                    lll = "山东省";
+                    province = "山东省";
                     break;
                 case "25":
-                    lll = "河南省";
+                    province = "河南省";
                     break;
                 case "26":
-                    lll = "湖北省";
+                    province = "湖北省";
                     break;
                 case "27":
-                    lll = "湖南省";
+                    province = "湖南省";
                     break;
                 case "28":
-                    lll = "广东省";
+                    province = "广东省";
                     break;
                 case "29":
-                    lll = "广西省";
+                    province = "广西省";
                     break;
                 case "30":
-                    lll = "海南省";
+                    province = "海南省";
                     break;
                 case "31":
-                    lll = "重庆市";
+                    province = "重庆市";
                     break;
                 case "32":
-                    lll = "四川省";
+                    province = "四川省";
                     break;
                 case "33":
-                    lll = "贵州省";
+                    province = "贵州省";
                     break;
                 case "34":
-                    lll = "云南省";
+                    province = "云南省";
                     break;
                 case "35":
-                    lll = "西藏自治区";
+                    province = "西藏自治区";
                     break;
                 case "36":
-                    lll = "陕西省";
+                    province = "陕西省";
                     break;
                 case "37":
-                    lll = "青海省";
+                    province = "青海省";
                     break;
                 case "38":
-                    lll = "甘肃省";
+                    province = "甘肃省";
                     break;
                 case "39":
-                    lll = "宁夏回族自治区";
+                    province = "宁夏回族自治区";
                     break;
                 case "40":
-                    lll = "新疆维吾尔自治区";
+                    province = "新疆维吾尔自治区";
                     break;
                 case "41":
-                    lll = "香港";
+                    province = "香港";
                     break;
                 case "42":
-                    lll = "澳门";
+                    province = "澳门";
                     break;
                 case "43":
-                    lll = "台湾";
+                    province = "台湾";
                     break;
             }
-            return lll;
+            return province;
 
         }
         public static string getBeginNum(string get)
         {
-            string lll = "";
+            string beginNum = "";
             switch (get)
             {
                 case "北京市":
-                    lll = "10";
+                    beginNum = "10";
                     break;
                 case "天津市":
-                    lll = "11";
+                    beginNum = "11";
                     break;
                 case "河北省":
-                    lll = "12";
+                    beginNum = "12";
                     break;
                 case "山西省":
-                    lll = "13";
+                    beginNum = "13";
                     break;
                 case "内蒙古自治区":
-                    lll = "14";
+                    beginNum = "14";
                     break;
                 case "辽宁省":
-                    lll = "15";
+                    beginNum = "15";
                     break;
                 case "吉林省":
-                    lll = "16";
+                    beginNum = "16";
                     break;
                 case "黑龙江省":
-                    lll = "17";
+                    beginNum = "17";
                     break;
                 case "上海市":
-                    lll = "18";
+                    beginNum = "18";
                     break;
                 case "江苏省":
-                    lll = "19";
+                    beginNum = "19";
                     break;
                 case "浙江省":
-                    lll = "20";
+                    beginNum = "20";
                     break;
                 case "安徽省":
-                    lll = "21";
+                    beginNum = "21";
                     break;
                 case "福建省":
-                    lll = "22";
+                    beginNum = "22";
                     break;
                 case "江西省":
-                    lll = "23";
+                    beginNum = "23";
                     break;
                 case "山东省":
-                    lll = "24";
+                    beginNum = "24";
                     break;
                 case "河南省":
-                    lll = "25";
+                    beginNum = "25";
                     break;
                 case "湖北省":
-                    lll = "26";
+                    beginNum = "26";
                     break;
                 case "湖南省":
-                    lll = "27";
+                    beginNum = "27";
                     break;
                 case "广东省":
-                    lll = "28";
+                    beginNum = "28";
                     break;
                 case "广西省":
-                    lll = "29";
+                    beginNum = "29";
                     break;
                 case "海南省":
-                    lll = "30";
+                    beginNum = "30";
                     break;
                 case "重庆市":
-                    lll = "31";
+                    beginNum = "31";
                     break;
                 case "四川省":
-                    lll = "32";
+                    beginNum = "32";
                     break;
                 case "贵州省":
-                    lll = "33";
+                    beginNum = "33";
                     break;
                 case "云南省":
-                    lll = "34";
+                    beginNum = "34";
                     break;
                 case "西藏自治区":
-                    lll = "35";
+                    beginNum = "35";
                     break;
                 case "陕西省":
-                    lll = "36";
+                    beginNum = "36";
                     break;
                 case "青海省":
-                    lll = "37";
+                    beginNum = "37";
                     break;
                 case "甘肃省":
-                    lll = "38";
+                    beginNum = "38";
                     break;
                 case "宁夏回族自治区":
-                    lll = "39";
+                    beginNum = "39";
                     break;
                 case "新疆维吾尔自治区":
-                    lll = "40";
+                    beginNum = "40";
                     break;
                 case "香港":
-                    lll = "41";
+                    beginNum = "41";
                     break;
                 case "澳门":
-                    lll = "42";
+                    beginNum = "42";
                     break;
                 case "台湾":
-                    lll = "43";
+                    beginNum = "43";
                     break;
                 default:
-                    lll = "56";
+                    beginNum = "56";
                     break;
             }
-            return lll;
+            return beginNum;
 
         }
 
