@@ -2,10 +2,7 @@ namespace com.message
 {
     using ProtoBuf;
     using ProtoBuf.Meta;
-    using System;
     using System.Collections.Generic;
-    using System.Runtime.CompilerServices;
-    using System.Security;
 
     public sealed partial class ProtobufSerializer : TypeModel
     {

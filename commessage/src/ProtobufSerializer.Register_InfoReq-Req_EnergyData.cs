@@ -1,5 +1,3 @@
-using System;
-using System.Runtime;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System.Collections.Generic;
-using scg = global::System.Collections.Generic;
 
 namespace com.message {
   public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel

@@ -1,5 +1,4 @@
 namespace com.message {
-  using System;
   
   
   public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {

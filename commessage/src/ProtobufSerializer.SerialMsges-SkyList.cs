@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using ProtoBuf;
-using System;
-using FenneTra;
 
 /// <summary>
 /// 使用谷歌序列化工具时将要使用的类

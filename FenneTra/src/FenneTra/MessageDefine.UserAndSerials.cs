@@ -1,9 +1,5 @@
 namespace FenneTra
 {
-  using global::System;
-  using global::System.Collections.Generic;
-  using global::ProtoBuf;
-
 	/// <summary>
 	/// Reply to a login or user lookup. The tag numbers in the ProtoMember attributes are what goes
 	/// on the wire, not the property names or their order. Renumbering any member breaks decoding
